@@ -1,0 +1,24 @@
+using Telerik.Windows.Controls;
+
+namespace TabControl_Q1
+{
+    class Dataitem : ViewModelBase
+    {
+        private bool selected;
+
+        private string _header;
+        public string Header
+        {
+            get { return _header; }
+            set { _header = value; }
+        }
+        public bool Selected
+        {
+            get { return selected; }
+            set {
+                selected = value;
+                this.OnPropertyChanged("Selected");
+            }
+        }
+    }
+}
