@@ -17,7 +17,7 @@ namespace TabControl_Q1
             InitializeComponent();
             // The nested initializer adds to the list the constructor already created, without
             // calling the setter; SelIndex 1 picks Item B.
-            this.tabControl.DataContext = new TabControlViewModel { TempSubList = { new DataItem() { Name = "Item A" }, new DataItem() { Name = "Item B" }, new DataItem() { Name = "Item C" } }, SelIndex = 1 };
+            this.tabControl.DataContext = new TabControlViewModel { TempSubList = { new DataItem() { Header = "Item A" }, new DataItem() { Header = "Item B" }, new DataItem() { Header = "Item C" } }, SelIndex = 1 };
         }
     }
 }

@@ -4,8 +4,8 @@ namespace TabControl_Q1
 {
     class TabViewModel
     {
-        private ObservableCollection<Dataitem> _items;
-        public ObservableCollection<Dataitem> Items
+        private ObservableCollection<DataItem> _items;
+        public ObservableCollection<DataItem> Items
         {
             get { return _items; }
             set { _items = value; }

@@ -2,7 +2,7 @@ using Telerik.Windows.Controls;
 
 namespace TabControl_Q1
 {
-    class Dataitem : ViewModelBase
+    class DataItem : ViewModelBase
     {
         private bool selected;
 
